@@ -357,7 +357,7 @@ namespace ValraNo {
 			
 			
 			
-			this.ini.path = System.Windows.Forms.Application.StartupPath + "ayarlar.config";
+			this.ini.path = System.Windows.Forms.Application.StartupPath + "\\ayarlar.config";
 			Yoneticiparola = this.cyripto.Decrypt(this.ini.IniReadValue("Genel", "YoneticiParola"), true, false);
 			
 			

@@ -1,0 +1,18 @@
+namespace ValraNo {
+	partial class FormLoglar {
+		private System.ComponentModel.IContainer components = null;
+		
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && components != null) {
+				components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+		
+		private void InitializeComponent()
+		{
+			this.Name = "FormLoglar";
+		}
+	}
+}

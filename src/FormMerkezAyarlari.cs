@@ -1,0 +1,10 @@
+using System;
+using System.Windows.Forms;
+
+namespace ValraNo {
+	public partial class FormMerkezAyarlari : Form {
+		public FormMerkezAyarlari() {
+			InitializeComponent();
+		}
+	}
+}

@@ -1,0 +1,37 @@
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using NUnit.Framework;
+
+namespace ValraNo.Tests {
+	public class BaslangicTests : Ortam {
+		[Test]
+		public void IlkBaslangictaEmailAyarlariIstenir()
+		{
+			FormMenu f = new FormMenu();
+			f.Show();
+			Assert.That(Bekle(() => Mesajlar.Count > 0 && f.MdiChildren.Length > 0));
+			Assert.That(Mesajlar, Is.EqualTo(new[] { "Email Ayarlarında Mail alıcı ve Vergi No/Tckno Girili Olmalıdır." }));
+			Assert.That(f.MdiChildren.Single(), Is.InstanceOf<FormEmailAyar>());
+			Assert.That(File.Exists(Path.Combine(Klasor, "ProgressDb.mdb")), Is.False);
+		}
+
+		[Test]
+		public void AyarlarVarkenVeritabaniVeZamanlamaYuklenir()
+		{
+			Ayar("email", "alici", "yonetici@example.com");
+			Ayar("email", "vergino", "1234567890");
+			FormMenu f = new FormMenu();
+			f.Show();
+			Application.DoEvents();
+			Assert.That(Mesajlar, Is.Empty);
+			Assert.That(File.Exists(Path.Combine(Klasor, "ProgressDb.mdb")));
+			Assert.That(((System.Data.DataTable)Alan(f, "tabloGorevZamanlari")).Columns.Contains("CALISIYORZAMANI"));
+			Assert.That(f.ShowInTaskbar, Is.False, "küçültülüp tepsiye alınır");
+			Assert.That(((NotifyIcon)Alan(f, "notifyIcon1")).Visible);
+			TabControl ribbon = f.Controls.OfType<TabControl>().Single();
+			Assert.That(ribbon.TabPages.Cast<TabPage>().Select(p => p.Text), Is.EqualTo(new[] { "Yedekleme", "Ayarlar", "Hakkında" }));
+			Assert.That(ribbon.TabPages[0].Controls[0].Controls.Cast<Control>().Select(g => g.Text), Is.EqualTo(new[] { "Görevler" }));
+		}
+	}
+}

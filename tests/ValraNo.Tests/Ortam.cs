@@ -1,0 +1,87 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using NUnit.Framework;
+
+namespace ValraNo.Tests {
+	/// <summary>
+	/// The program's folder, made clean for each test, and the dialogs it opens: a message box is
+	/// read and closed, an input box gets the next queued answer.
+	/// </summary>
+	public abstract class Ortam {
+		protected static readonly string Klasor = Application.StartupPath;
+		protected readonly List<string> Mesajlar = new List<string>();
+		protected readonly Queue<string> Yanitlar = new Queue<string>();
+		readonly Timer diyaloglar = new Timer { Interval = 50 };
+
+		protected Ortam()
+		{
+			diyaloglar.Tick += Diyaloglar;
+		}
+
+		[SetUp]
+		public void Temizle()
+		{
+			foreach (string dosya in new[] { "ayarlar.config", "ProgressDb.mdb" })
+				File.Delete(Path.Combine(Klasor, dosya));
+			if (Directory.Exists(Path.Combine(Klasor, "Loglar")))
+				Directory.Delete(Path.Combine(Klasor, "Loglar"), true);
+			Mesajlar.Clear();
+			Yanitlar.Clear();
+			diyaloglar.Start();
+		}
+
+		[TearDown]
+		public void Kapat()
+		{
+			diyaloglar.Stop();
+			foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+				f.Dispose();
+		}
+
+		void Diyaloglar(object sender, EventArgs e)
+		{
+			foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) {
+				if (f.GetType().Name == "MessageBoxForm") {
+					Mesajlar.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
+					f.Close();
+				} else if (f.Modal && f.GetType() == typeof(Form) && Yanitlar.Count > 0) {
+					f.Controls.OfType<TextBox>().Single().Text = Yanitlar.Dequeue();
+					f.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
+				}
+			}
+		}
+
+		protected static void Ayar(string bolum, string anahtar, string deger)
+		{
+			new Kutuphanem.IniFile { path = Path.Combine(Klasor, "ayarlar.config") }
+				.IniWriteValue(bolum, anahtar, new Kutuphanem._CryptoEngine("CRYPTO_KEY_PLACEHOLDER").Encrypt(deger, true));
+		}
+
+		protected static object Alan(object nesne, string ad)
+		{
+			return nesne.GetType().GetField(ad, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(nesne);
+		}
+
+		protected static object Cagir(object nesne, string ad, params object[] degerler)
+		{
+			return nesne.GetType().GetMethod(ad, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(nesne, degerler);
+		}
+
+		/// <summary>
+		/// Pumps the message loop until the condition holds or the time runs out.
+		/// </summary>
+		protected static bool Bekle(Func<bool> kosul, int saniye = 10)
+		{
+			DateTime son = DateTime.Now.AddSeconds(saniye);
+			while (!kosul() && DateTime.Now < son) {
+				Application.DoEvents();
+				System.Threading.Thread.Sleep(20);
+			}
+			return kosul();
+		}
+	}
+}
