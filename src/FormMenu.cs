@@ -970,18 +970,17 @@ namespace ValraNo {
 		
 		void FormMenu_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
 		{
+			// A wrong entry cancels the close, and then no closing report goes out.
+			if (Yoneticiparola != Microsoft.VisualBasic.Interaction.InputBox("Yönetici Onayı", "Yönetici Şifresini Giriniz.", "", -1, -1)) {
+				messageboxlarım.hata_mesaj("Yönetici Parolası Hatalı", "Dikkat");
+				e.Cancel = true;
+				return;
+			}
+			
 			if (mail_GunSonuRaporuGonderilsin == true) {
 				if (mail_server != "") {
 					HatalogununTamaminiMailGonder(true);
 				}
-			}
-			
-			
-			// The report above is sent before this prompt, so it goes out even when the close is
-			// then cancelled. A wrong entry cancels the close.
-			if (Yoneticiparola != Microsoft.VisualBasic.Interaction.InputBox("Yönetici Onayı", "Yönetici Şifresini Giriniz.", "", -1, -1)) {
-				messageboxlarım.hata_mesaj("Yönetici Parolası Hatalı", "Dikkat");
-				e.Cancel = true;
 			}
 
 		}

@@ -19,11 +19,7 @@ namespace ValraNo.Tests {
 		[Test]
 		public void AyarlarVarkenVeritabaniVeZamanlamaYuklenir()
 		{
-			Ayar("email", "alici", "yonetici@example.com");
-			Ayar("email", "vergino", "1234567890");
-			FormMenu f = new FormMenu();
-			f.Show();
-			Application.DoEvents();
+			FormMenu f = Baslat();
 			Assert.That(Mesajlar, Is.Empty);
 			Assert.That(File.Exists(Path.Combine(Klasor, "ProgressDb.mdb")));
 			Assert.That(((System.Data.DataTable)Alan(f, "tabloGorevZamanlari")).Columns.Contains("CALISIYORZAMANI"));
@@ -32,6 +28,22 @@ namespace ValraNo.Tests {
 			TabControl ribbon = f.Controls.OfType<TabControl>().Single();
 			Assert.That(ribbon.TabPages.Cast<TabPage>().Select(p => p.Text), Is.EqualTo(new[] { "Yedekleme", "Ayarlar", "Hakkında" }));
 			Assert.That(ribbon.TabPages[0].Controls[0].Controls.Cast<Control>().Select(g => g.Text), Is.EqualTo(new[] { "Görevler" }));
+		}
+
+		[Test]
+		public void TepsidenGeriGelirVeMenusuCalisir()
+		{
+			FormMenu f = Baslat();
+			NotifyIcon tepsi = (NotifyIcon)Alan(f, "notifyIcon1");
+			Cagir(f, "notifyIcon1_MouseDoubleClick", null, null);
+			Assert.That(f.ShowInTaskbar);
+			Assert.That(tepsi.Visible, Is.False);
+			Assert.That(f.WindowState, Is.EqualTo(FormWindowState.Normal));
+			tepsi.ContextMenuStrip.Items["hakkındaToolStripMenuItem"].PerformClick();
+			Assert.That(Pencereler, Has.Count.EqualTo(1));
+			Yanitlar.Enqueue("");
+			tepsi.ContextMenuStrip.Items["çıkışToolStripMenuItem"].PerformClick();
+			Assert.That(f.IsDisposed);
 		}
 	}
 }

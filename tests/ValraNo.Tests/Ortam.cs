@@ -15,6 +15,7 @@ namespace ValraNo.Tests {
 		protected static readonly string Klasor = Application.StartupPath;
 		protected readonly List<string> Mesajlar = new List<string>();
 		protected readonly Queue<string> Yanitlar = new Queue<string>();
+		protected readonly List<string> Pencereler = new List<string>();
 		readonly Timer diyaloglar = new Timer { Interval = 50 };
 
 		protected Ortam()
@@ -31,6 +32,7 @@ namespace ValraNo.Tests {
 				Directory.Delete(Path.Combine(Klasor, "Loglar"), true);
 			Mesajlar.Clear();
 			Yanitlar.Clear();
+			Pencereler.Clear();
 			diyaloglar.Start();
 		}
 
@@ -51,6 +53,9 @@ namespace ValraNo.Tests {
 				} else if (f.Modal && f.GetType() == typeof(Form) && Yanitlar.Count > 0) {
 					f.Controls.OfType<TextBox>().Single().Text = Yanitlar.Dequeue();
 					f.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
+				} else if (f.Modal && f.AcceptButton != null) {
+					Pencereler.Add(string.Join("|", f.Controls.Cast<Control>().Select(c => c.Text)));
+					f.AcceptButton.PerformClick();
 				}
 			}
 		}
@@ -59,6 +64,32 @@ namespace ValraNo.Tests {
 		{
 			new Kutuphanem.IniFile { path = Path.Combine(Klasor, "ayarlar.config") }
 				.IniWriteValue(bolum, anahtar, new Kutuphanem._CryptoEngine("CRYPTO_KEY_PLACEHOLDER").Encrypt(deger, true));
+		}
+
+		/// <summary>
+		/// Starts the program's main form with a recipient and a tax no saved, as a user would.
+		/// </summary>
+		protected static FormMenu Baslat()
+		{
+			Ayar("email", "alici", "yonetici@example.com");
+			Ayar("email", "vergino", "1234567890");
+			FormMenu f = new FormMenu();
+			f.Show();
+			Application.DoEvents();
+			return f;
+		}
+
+		/// <summary>
+		/// Clicks a ribbon button, on its page, as a user would.
+		/// </summary>
+		protected static void Tikla(Form f, string ad)
+		{
+			Button dugme = (Button)f.Controls.Find(ad, true).Single();
+			for (Control c = dugme; c != null; c = c.Parent)
+				if (c is TabPage)
+					((TabControl)c.Parent).SelectedTab = (TabPage)c;
+			dugme.PerformClick();
+			Application.DoEvents();
 		}
 
 		protected static object Alan(object nesne, string ad)

@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Reflection;
 using NUnit.Framework;
+using NUnit.Framework.Internal;
 
 namespace ValraNo.Tests {
 	/// <summary>
@@ -20,8 +21,8 @@ namespace ValraNo.Tests {
 						continue;
 					object nesne = Activator.CreateInstance(sinif);
 					try {
-						Calistir(nesne, typeof(SetUpAttribute));
-						test.Invoke(nesne, null);
+						using (new TestExecutionContext.IsolatedContext())
+							Calistir(nesne, typeof(SetUpAttribute), test);
 						gecen++;
 						Console.WriteLine("PASS " + ad);
 					} catch (TargetInvocationException e) {
@@ -32,14 +33,23 @@ namespace ValraNo.Tests {
 					}
 				}
 			}
+			// The tray's balloon windows close on their own timers; a finalizer that closes one
+			// after the display is gone ends the process.
+			DateTime son = DateTime.Now.AddSeconds(1.5);
+			while (DateTime.Now < son)
+				System.Windows.Forms.Application.DoEvents();
+			GC.Collect();
+			GC.WaitForPendingFinalizers();
 			Console.WriteLine(gecen + " passed, " + kalan + " failed");
 			return kalan == 0 ? 0 : 1;
 		}
 
-		static void Calistir(object nesne, Type nitelik)
+		static void Calistir(object nesne, Type nitelik, MethodInfo test = null)
 		{
 			foreach (MethodInfo m in nesne.GetType().GetMethods().Where(m => m.IsDefined(nitelik)))
 				m.Invoke(nesne, null);
+			if (test != null)
+				test.Invoke(nesne, null);
 		}
 	}
 }
