@@ -45,6 +45,8 @@ namespace ValraNo {
 		
 		string logpatherror;
 		
+		bool yuklendi;
+		
 		string logpath;
 		
 		DateTime SonGunSonuRaporTarihi;
@@ -328,6 +330,13 @@ namespace ValraNo {
 		/// </summary>
 		void FormMenu_Load(object sender, EventArgs e)
 		{
+			// Mono raises Load again when FormMenu_Resize's ShowInTaskbar change re-creates the
+			// window; a second pass would start a service run's task twice.
+			if (yuklendi) {
+				return;
+			}
+			yuklendi = true;
+			
 			// Ten days back, so the first 23:xx window after start always qualifies for the
 			// end-of-day report.
 			SonGunSonuRaporTarihi = DateTime.Today.AddDays(-10);
@@ -600,8 +609,8 @@ namespace ValraNo {
 					string PERYOT = tablodakiler["PERYOT"].ToString();
 					string ZAMANDEGER = tablodakiler["ZAMANDEGER"].ToString();
 					// Unparseable or empty date cells stay DateTime.MinValue. A MinValue BITIS
-					// means the "0" plan never matches. A MinValue CALISIYORZAMANI counts as never
-					// run.
+					// means the "0" plan never matches, unless BITISSONSUZ marks it endless. A
+					// MinValue CALISIYORZAMANI counts as never run.
 					DateTime ZAMAN = DateTime.MinValue;
 					try
 					{
@@ -653,7 +662,7 @@ namespace ValraNo {
 						// The "0" plan has no hour check, so it fires on the first pass of the
 						// matching day. ZAMANDEGER is compared as text: "7" matches day 7, "07"
 						// never does.
-						if (zaman >= BASLANGIC && zaman <= BITIS) {
+						if (zaman >= BASLANGIC && (SONSUZ == "1" || zaman <= BITIS)) {
 							if (zaman.Day.ToString() == ZAMANDEGER) {
 								if ((CALISIYORZAMANI.Date != zaman.Date)) {
 									GorevCalistir(GOREVID, ID);
@@ -811,15 +820,6 @@ namespace ValraNo {
 		private void GorevCalistir(int gorevid, int gorevzamanid)
 		{
 			timer2.Start();
-			FormGorevCalistir f = new FormGorevCalistir();
-			f.GelenGorevId = gorevid;
-			
-			f.WindowState = FormWindowState.Minimized;
-			f.ShowInTaskbar = false;
-			f.GelenGorevZamanId = gorevzamanid;
-			f.Show();
-			
-			acikcalisiyor = true;
 			
 			string GOREVadi = oledbsorgularım.oleoku("ADI", "TBLYEDEKGOREV", "ID =" + gorevid.ToString(), false);
 			
@@ -861,6 +861,17 @@ namespace ValraNo {
 				}
 			}
 			
+			
+			// The run form starts only once the check above lets the task run.
+			FormGorevCalistir f = new FormGorevCalistir();
+			f.GelenGorevId = gorevid;
+			
+			f.WindowState = FormWindowState.Minimized;
+			f.ShowInTaskbar = false;
+			f.GelenGorevZamanId = gorevzamanid;
+			f.Show();
+			
+			acikcalisiyor = true;
 			
 			barHeaderItemDurum.Caption = "Otomatik Zamanlanan Görev Çalıştı.Gorev : " + GOREVadi;
 			

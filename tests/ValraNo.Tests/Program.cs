@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using NUnit.Framework;
 using NUnit.Framework.Internal;
 
@@ -33,16 +34,16 @@ namespace ValraNo.Tests {
 					}
 				}
 			}
-			// The tray's balloon windows close on their own timers; a finalizer that closes one
-			// after the display is gone ends the process.
-			DateTime son = DateTime.Now.AddSeconds(1.5);
-			while (DateTime.Now < son)
-				System.Windows.Forms.Application.DoEvents();
-			GC.Collect();
-			GC.WaitForPendingFinalizers();
 			Console.WriteLine(gecen + " passed, " + kalan + " failed");
-			return kalan == 0 ? 0 : 1;
+			Console.Out.Flush();
+			// Mono finalizes tray icons at shutdown, after the display connection is gone, and
+			// that ends the process with an error: leave without finalizers.
+			_exit(kalan == 0 ? 0 : 1);
+			return 1;
 		}
+
+		[DllImport("libc")]
+		static extern void _exit(int durum);
 
 		static void Calistir(object nesne, Type nitelik, MethodInfo test = null)
 		{
