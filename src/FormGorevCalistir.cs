@@ -7,6 +7,7 @@ using System.Linq;
 using System.Net;
 using System.Net.Mail;
 using System.Windows.Forms;
+using Google.Apis.Upload;
 using Ionic.Zip;
 
 namespace ValraNo {
@@ -115,7 +116,8 @@ namespace ValraNo {
 		}
 		
 		/// <summary>
-		/// YUKLEMEMODU 1: FTP on FTPPORT into FTPKLASOR. 2: the folder HEDEFKLASOR.
+		/// YUKLEMEMODU 1: FTP on FTPPORT into FTPKLASOR. 2: the folder HEDEFKLASOR. 3: the cloud
+		/// service (Sky Drive). 4: Google Drive.
 		/// </summary>
 		private static void Gonder(DataRow gorev, string zip, string dosyaAdi)
 		{
@@ -134,6 +136,19 @@ namespace ValraNo {
 					break;
 				case "2":
 					File.Copy(zip, Path.Combine(gorev["HEDEFKLASOR"].ToString(), dosyaAdi), true);
+					break;
+				case "3":
+					using (CloudService.CloudServiceSoapClient bulut = new CloudService.CloudServiceSoapClient()) {
+						bulut.PutFile(File.ReadAllBytes(zip), dosyaAdi);
+					}
+					break;
+				case "4":
+					using (FileStream akis = File.OpenRead(zip)) {
+						IUploadProgress sonuc = FormGoogleDriveYedekler.DriveServisi().Files.Create(new Google.Apis.Drive.v3.Data.File { Name = dosyaAdi }, akis, "application/zip").Upload();
+						if (sonuc.Exception != null) {
+							throw sonuc.Exception;
+						}
+					}
 					break;
 				default:
 					throw new NotSupportedException("Yükleme Modu Tanımsız : " + gorev["YUKLEMEMODU"]);
