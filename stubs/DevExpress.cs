@@ -160,7 +160,7 @@ namespace DevExpress.XtraBars.Ribbon {
 					if (!group.Visible)
 						continue;
 					GroupBox box = new GroupBox { Text = group.Text, AutoSize = true, Name = group.Name };
-					FlowLayoutPanel buttons = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoSize = true };
+					FlowLayoutPanel buttons = new FlowLayoutPanel { Location = new Point(3, 16), AutoSize = true, WrapContents = false };
 					foreach (BarItem item in group.ItemLinks)
 						buttons.Controls.Add(Button(item));
 					box.Controls.Add(buttons);
