@@ -77,7 +77,9 @@ namespace ValraNo {
 			this.Close();
 			// A service run is this task alone: the program ends with it.
 			if (Servis) {
-				Environment.Exit(0);
+				foreach (FormMenu menu in Application.OpenForms.OfType<FormMenu>().ToList()) {
+					menu.Dispose();
+				}
 			}
 		}
 		

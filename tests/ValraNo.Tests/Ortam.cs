@@ -40,7 +40,7 @@ namespace ValraNo.Tests {
 		public void Kapat()
 		{
 			diyaloglar.Stop();
-			foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name != "BalloonWindow").ToList())
+			foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
 				f.Dispose();
 		}
 

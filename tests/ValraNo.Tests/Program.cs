@@ -36,8 +36,9 @@ namespace ValraNo.Tests {
 			}
 			Console.WriteLine(gecen + " passed, " + kalan + " failed");
 			Console.Out.Flush();
-			// Mono finalizes tray icons at shutdown, after the display connection is gone, and
-			// that ends the process with an error: leave without finalizers.
+			// After a tray balloon has shown, Mono finalizes the tray icon at shutdown, once the
+			// display connection is gone, and ends the process with an error: leave without
+			// finalizers.
 			_exit(kalan == 0 ? 0 : 1);
 			return 1;
 		}
