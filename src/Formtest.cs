@@ -1,4 +1,5 @@
 using System;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 
 namespace ValraNo {
@@ -15,7 +16,9 @@ namespace ValraNo {
 			try
 			{
 				using (CloudService.CloudServiceSoapClient bulut = new CloudService.CloudServiceSoapClient()) {
-					textBoxSonuc.Text = bulut.HelloWorld();
+					// On a pool thread: Mono's WCF client posts its reply to this window's
+					// context, which a call waiting here would block.
+					textBoxSonuc.Text = Task.Run(() => bulut.HelloWorld()).Result;
 				}
 			}
 			catch (Exception ex)

@@ -22,6 +22,7 @@ ZARF = ('<?xml version="1.0" encoding="utf-8"?><soap:Envelope xmlns:soap='
 
 
 class Sunucu(BaseHTTPRequestHandler):
+    protocol_version = "HTTP/1.1"
     klasor = "bulut"
     yuklemeler = {}
 

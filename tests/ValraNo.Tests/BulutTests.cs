@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net.Sockets;
+using System.Threading;
 using System.Windows.Forms;
 using NUnit.Framework;
 using ValraNo.CloudService;
@@ -32,12 +33,20 @@ namespace ValraNo.Tests {
 		public void ServisVekilininHerCagrisiGidipGelir()
 		{
 			byte[] veri = { 1, 2, 3, 250 };
-			using (CloudServiceSoapClient istemci = new CloudServiceSoapClient()) {
-				Assert.That(istemci.HelloWorld(), Is.EqualTo("Hello World"));
-				Assert.That(istemci.YedeklemeLoguKaydet(new YedekGorevi { Adi = "Belgeler", VergiNo = "1234567890", Basarili = true, Zaman = DateTime.Now }));
-				Assert.That(istemci.FirmaTanimla("Firma", "1234567890", "Ankara", "Çankaya", "Adres", "0312"));
-				istemci.PutFile(veri, "a.bin");
-				Assert.That(istemci.GetFile("a.bin"), Is.EqualTo(veri));
+			// As the task run calls it: outside the UI thread's context, which Mono's WCF client
+			// posts its replies to and a waiting call would block.
+			SynchronizationContext arayuz = SynchronizationContext.Current;
+			SynchronizationContext.SetSynchronizationContext(null);
+			try {
+				using (CloudServiceSoapClient istemci = new CloudServiceSoapClient()) {
+					Assert.That(istemci.HelloWorld(), Is.EqualTo("Hello World"));
+					Assert.That(istemci.YedeklemeLoguKaydet(new YedekGorevi { Adi = "Belgeler", VergiNo = "1234567890", Basarili = true, Zaman = DateTime.Now }));
+					Assert.That(istemci.FirmaTanimla("Firma", "1234567890", "Ankara", "Çankaya", "Adres", "0312"));
+					istemci.PutFile(veri, "a.bin");
+					Assert.That(istemci.GetFile("a.bin"), Is.EqualTo(veri));
+				}
+			} finally {
+				SynchronizationContext.SetSynchronizationContext(arayuz);
 			}
 			string kayitlar = File.ReadAllText(Path.Combine(bulut, "kayitlar.xml"));
 			Assert.That(kayitlar, Does.Contain("Belgeler").And.Contain("Çankaya"));
