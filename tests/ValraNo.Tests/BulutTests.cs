@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Net.Sockets;
 using System.Threading;
 using System.Windows.Forms;
 using NUnit.Framework;
@@ -17,7 +16,7 @@ namespace ValraNo.Tests {
 		public void SunucuyuBaslat()
 		{
 			sunucu = Process.Start(new ProcessStartInfo("python3", "bulut_sunucu.py --port 8085 --klasor " + bulut) { WorkingDirectory = Klasor, UseShellExecute = false });
-			Assert.That(Bekle(() => { try { new TcpClient("127.0.0.1", 8085).Close(); return true; } catch (SocketException) { return false; } }));
+			Assert.That(Bekle(() => Dinliyor(8085)));
 		}
 
 		[TearDown]
@@ -60,14 +59,10 @@ namespace ValraNo.Tests {
 			File.WriteAllText(Path.Combine(kaynak, "a.txt"), "a");
 			FormMenu f = Baslat();
 			foreach (string[] gorev in new[] { new[] { "Sky", "2" }, new[] { "Google", "3" } }) {
-				Tikla(f, "barButtonItemYeniGorev");
-				FormYedeklemeGorevleri g = f.MdiChildren.OfType<FormYedeklemeGorevleri>().Last();
-				g.Controls["textBoxAdi"].Text = gorev[0];
-				((ComboBox)g.Controls["comboBoxMod"]).SelectedIndex = int.Parse(gorev[1]);
-				g.Controls["textBoxKaynak"].Text = kaynak;
-				((Button)g.Controls["buttonKaydet"]).PerformClick();
-				g.Dispose();
-				int id = Convert.ToInt32(Kutuphanem.oledbsorgularım.oleoku("MAX(ID)", "TBLYEDEKGOREV", "1 = 1", true));
+				int id = GorevKaydet(f, gorev[0], g => {
+					((ComboBox)g.Controls["comboBoxMod"]).SelectedIndex = int.Parse(gorev[1]);
+					g.Controls["textBoxKaynak"].Text = kaynak;
+				});
 				Cagir(f, "GorevCalistir", id, id);
 				Assert.That(Bekle(() => !Application.OpenForms.OfType<FormGorevCalistir>().Any(), 30));
 			}

@@ -30,28 +30,19 @@ namespace ValraNo.Tests {
 			Directory.Delete(hedef, true);
 		}
 
-		static FormYedeklemeGorevleri GorevFormu(FormMenu f)
-		{
-			Tikla(f, "barButtonItemYeniGorev");
-			return f.MdiChildren.OfType<FormYedeklemeGorevleri>().Last();
-		}
-
 		/// <summary>
 		/// Adds a task in the tasks form as a user would: a file task delivered to the folder,
 		/// daily at 23:00 unless doldur sets otherwise. Returns the task's ID.
 		/// </summary>
 		int GorevEkle(FormMenu f, string adi, Action<FormYedeklemeGorevleri> doldur = null)
 		{
-			FormYedeklemeGorevleri g = GorevFormu(f);
-			g.Controls["textBoxAdi"].Text = adi;
-			((ComboBox)g.Controls["comboBoxMod"]).SelectedIndex = 1;
-			g.Controls["textBoxUzanti"].Text = ".txt";
-			g.Controls["textBoxKaynak"].Text = kaynak;
-			g.Controls["textBoxHedef"].Text = hedef;
-			doldur?.Invoke(g);
-			((Button)g.Controls["buttonKaydet"]).PerformClick();
-			g.Dispose();
-			return Convert.ToInt32(Oku("MAX(ID)", "TBLYEDEKGOREV", "1 = 1"));
+			return GorevKaydet(f, adi, g => {
+				((ComboBox)g.Controls["comboBoxMod"]).SelectedIndex = 1;
+				g.Controls["textBoxUzanti"].Text = ".txt";
+				g.Controls["textBoxKaynak"].Text = kaynak;
+				g.Controls["textBoxHedef"].Text = hedef;
+				doldur?.Invoke(g);
+			});
 		}
 
 		static string Oku(string alan, string tablo, string kosul)
@@ -182,7 +173,7 @@ namespace ValraNo.Tests {
 			bos.Stop();
 			using (Process ftp = Process.Start(new ProcessStartInfo("/usr/bin/python3", "-m pyftpdlib -i 127.0.0.1 -p " + port + " -w -d " + hedef + " -u yedek -P sifre") { UseShellExecute = false, RedirectStandardError = true })) {
 				try {
-					Assert.That(Bekle(() => { try { new TcpClient("127.0.0.1", port).Close(); return true; } catch (SocketException) { return false; } }));
+					Assert.That(Bekle(() => Dinliyor(port)));
 					Ayar("sql", "sunucu", "SUNUCU\\SQLEXPRESS");
 					Ayar("ftp", "sunucu", "127.0.0.1");
 					Ayar("ftp", "port", port.ToString());

@@ -92,6 +92,38 @@ namespace ValraNo.Tests {
 			Application.DoEvents();
 		}
 
+		protected static FormYedeklemeGorevleri GorevFormu(FormMenu f)
+		{
+			Tikla(f, "barButtonItemYeniGorev");
+			return f.MdiChildren.OfType<FormYedeklemeGorevleri>().Last();
+		}
+
+		/// <summary>
+		/// Adds a task in the tasks form as a user would; doldur fills it in. Returns its ID.
+		/// </summary>
+		protected static int GorevKaydet(FormMenu f, string adi, Action<FormYedeklemeGorevleri> doldur)
+		{
+			FormYedeklemeGorevleri g = GorevFormu(f);
+			g.Controls["textBoxAdi"].Text = adi;
+			doldur(g);
+			((Button)g.Controls["buttonKaydet"]).PerformClick();
+			g.Dispose();
+			return Convert.ToInt32(Kutuphanem.oledbsorgularım.oleoku("MAX(ID)", "TBLYEDEKGOREV", "1 = 1", true));
+		}
+
+		/// <summary>
+		/// Whether a server listens on the port of this machine.
+		/// </summary>
+		protected static bool Dinliyor(int port)
+		{
+			try {
+				new System.Net.Sockets.TcpClient("127.0.0.1", port).Close();
+				return true;
+			} catch (System.Net.Sockets.SocketException) {
+				return false;
+			}
+		}
+
 		protected static object Alan(object nesne, string ad)
 		{
 			return nesne.GetType().GetField(ad, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(nesne);
