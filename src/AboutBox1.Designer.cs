@@ -67,11 +67,11 @@ namespace ValraNo {
 			this.MinimizeBox = false;
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
 			this.Text = "Hakkında";
-			this.Controls.Add(this.okButton);
-			this.Controls.Add(this.textBoxDescription);
-			this.Controls.Add(this.labelCopyright);
-			this.Controls.Add(this.labelVersion);
 			this.Controls.Add(this.labelProductName);
+			this.Controls.Add(this.labelVersion);
+			this.Controls.Add(this.labelCopyright);
+			this.Controls.Add(this.textBoxDescription);
+			this.Controls.Add(this.okButton);
 			this.Name = "AboutBox1";
 			this.ResumeLayout(false);
 			this.PerformLayout();

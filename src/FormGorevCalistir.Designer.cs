@@ -42,8 +42,8 @@ namespace ValraNo {
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			this.ClientSize = new System.Drawing.Size(384, 72);
 			this.Text = "Görev Çalıştır";
-			this.Controls.Add(this.progressBarDurum);
 			this.Controls.Add(this.labelDurum);
+			this.Controls.Add(this.progressBarDurum);
 			this.Name = "FormGorevCalistir";
 			this.Load += new System.EventHandler(this.FormGorevCalistir_Load);
 			this.ResumeLayout(false);

@@ -21,6 +21,7 @@ namespace ValraNo {
 			this.listBoxLoglar.Dock = System.Windows.Forms.DockStyle.Left;
 			this.listBoxLoglar.Name = "listBoxLoglar";
 			this.listBoxLoglar.Size = new System.Drawing.Size(200, 400);
+			this.listBoxLoglar.TabIndex = 0;
 			this.listBoxLoglar.SelectedIndexChanged += new System.EventHandler(this.listBoxLoglar_SelectedIndexChanged);
 			// 
 			// textBoxLog
@@ -30,6 +31,7 @@ namespace ValraNo {
 			this.textBoxLog.Name = "textBoxLog";
 			this.textBoxLog.ReadOnly = true;
 			this.textBoxLog.ScrollBars = System.Windows.Forms.ScrollBars.Both;
+			this.textBoxLog.TabIndex = 1;
 			// 
 			// FormLoglar
 			// 

@@ -529,6 +529,7 @@ namespace ValraNo {
 		
 		void programıGösterToolStripMenuItem_Click(object sender, EventArgs e)
 		{
+			this.ShowInTaskbar = true;
 			this.WindowState = FormWindowState.Normal;
 		}
 		

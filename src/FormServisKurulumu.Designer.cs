@@ -37,8 +37,8 @@ namespace ValraNo {
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			this.ClientSize = new System.Drawing.Size(380, 79);
 			this.Text = "Servis Hizmet";
-			this.Controls.Add(this.buttonKaydet);
 			this.Controls.Add(this.checkBoxAktif);
+			this.Controls.Add(this.buttonKaydet);
 			this.Name = "FormServisKurulumu";
 			this.Load += new System.EventHandler(this.FormServisKurulumu_Load);
 			this.ResumeLayout(false);

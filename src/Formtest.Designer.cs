@@ -37,8 +37,8 @@ namespace ValraNo {
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			this.ClientSize = new System.Drawing.Size(384, 52);
 			this.Text = "Test Modul";
-			this.Controls.Add(this.textBoxSonuc);
 			this.Controls.Add(this.buttonHelloWorld);
+			this.Controls.Add(this.textBoxSonuc);
 			this.Name = "Formtest";
 			this.ResumeLayout(false);
 			this.PerformLayout();

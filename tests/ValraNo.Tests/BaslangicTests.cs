@@ -39,6 +39,10 @@ namespace ValraNo.Tests {
 			Assert.That(f.ShowInTaskbar);
 			Assert.That(tepsi.Visible, Is.False);
 			Assert.That(f.WindowState, Is.EqualTo(FormWindowState.Normal));
+			f.WindowState = FormWindowState.Minimized;
+			Application.DoEvents();
+			tepsi.ContextMenuStrip.Items["programıGösterToolStripMenuItem"].PerformClick();
+			Assert.That(f.ShowInTaskbar, "Programı Göster pencereyi geri getirir");
 			tepsi.ContextMenuStrip.Items["hakkındaToolStripMenuItem"].PerformClick();
 			Assert.That(Pencereler, Has.Count.EqualTo(1));
 			Yanitlar.Enqueue("");
