@@ -303,6 +303,9 @@ namespace ValraNo {
 				{
 					smtp.Dispose();
 					logo.Dispose();
+					// Releases the attached log files, which the day's later log writes need (Mono's
+					// MailMessage.Dispose leaves its attachments open).
+					mesaj_nesnesi.Attachments.Dispose();
 					logo = null;
 					smtp = null;
 				}
@@ -561,6 +564,8 @@ namespace ValraNo {
 				catch (Exception ex)
 				{
 					Kutuphanem.messageboxlarım.hata_mesaj(ex.ToString(), "Hata!");
+					// The failed pass skipped GorevZamankontrol's restart.
+					timer1.Start();
 				} 
 			}
 			catch (Exception exp)
@@ -922,25 +927,28 @@ namespace ValraNo {
 		
 		void backgroundWorker2_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
 		{
-			timer2.Stop();
-			try {
+			// The status bar belongs to the UI thread: the worker hands the update to it and waits.
+			this.Invoke(new MethodInvoker(() => {
+				timer2.Stop();
+				try {
 			
-				if (acikcalisiyor) {
+					if (acikcalisiyor) {
 					
 					
 					
-					repositoryItemProgressBar1.ProgressViewStyle = DevExpress.XtraEditors.Controls.ProgressViewStyle.Broken;
-				} else {
+						repositoryItemProgressBar1.ProgressViewStyle = DevExpress.XtraEditors.Controls.ProgressViewStyle.Broken;
+					} else {
 					
 					
-					repositoryItemProgressBar1.ProgressViewStyle = DevExpress.XtraEditors.Controls.ProgressViewStyle.Solid;
+						repositoryItemProgressBar1.ProgressViewStyle = DevExpress.XtraEditors.Controls.ProgressViewStyle.Solid;
 					
-					barHeaderItemDurum.Caption = "";
-					timer2.Stop();
-				}
-			} catch {
+						barHeaderItemDurum.Caption = "";
+						timer2.Stop();
+					}
+				} catch {
 				
-			}
+				}
+			}));
 		}
 		
 		void timer2_Tick(object sender, EventArgs e)

@@ -203,23 +203,13 @@ namespace DevExpress.XtraBars.Ribbon {
 			RepositoryItemProgressBar progress = edit == null ? null : edit.Edit as RepositoryItemProgressBar;
 			if (progress != null) {
 				ToolStripProgressBar bar = new ToolStripProgressBar { Name = item.Name, Size = new Size(edit.EditWidth, 16) };
-				progress.Changed += (s, e) => Guncelle(() => {
-					bar.Style = progress.ProgressViewStyle == ProgressViewStyle.Broken ? ProgressBarStyle.Marquee : ProgressBarStyle.Blocks;
-				});
+				progress.Changed += (s, e) => bar.Style = progress.ProgressViewStyle == ProgressViewStyle.Broken ? ProgressBarStyle.Marquee : ProgressBarStyle.Blocks;
 				Items.Add(bar);
 				return;
 			}
 			ToolStripStatusLabel label = new ToolStripStatusLabel(item.Caption) { Name = item.Name };
-			item.Changed += (s, e) => Guncelle(() => label.Text = item.Caption);
+			item.Changed += (s, e) => label.Text = item.Caption;
 			Items.Add(label);
-		}
-
-		void Guncelle(Action degisiklik)
-		{
-			if (IsHandleCreated && InvokeRequired)
-				BeginInvoke(degisiklik);
-			else
-				degisiklik();
 		}
 	}
 }

@@ -130,6 +130,14 @@ namespace ValraNo.Tests {
 			Assert.That(calisanlar(), Is.EqualTo(new[] { "AylikSonsuz", "Gunluk", "Haftalik" }));
 			kontrol(bugun.AddHours(saat).AddMinutes(50));
 			Assert.That(calisanlar(), Has.Length.EqualTo(3));
+
+			// A pass that fails, here over a schedule table that lacks a column, leaves the scheduler running.
+			Kutuphanem.oledbsorgularım.olekomutcalistir("ALTER TABLE TBLZAMANLAMA RENAME COLUMN GUN7 TO PAZAR", true);
+			FormMenu.GorevTablosuGuncellenecek = true;
+			Cagir(f, "timer1_Tick", null, EventArgs.Empty);
+			Cagir(f, "timer1_Tick", null, EventArgs.Empty);
+			Assert.That(Mesajlar.Last(), Does.Contain("GUN7"));
+			Assert.That(((Timer)Alan(f, "timer1")).Enabled);
 		}
 
 		[Test]
@@ -203,9 +211,12 @@ namespace ValraNo.Tests {
 			Cagir(f, "backgroundWorker2_DoWork", null, null);
 			Assert.That(durum.Items["barHeaderItemDurum"].Text, Is.EqualTo("Otomatik Zamanlanan Görev Çalıştı.Gorev : Belgeler"));
 			Assert.That(((ToolStripProgressBar)durum.Items["barEditItemprogress"]).Style, Is.EqualTo(ProgressBarStyle.Marquee));
+			int arayuz = System.Threading.Thread.CurrentThread.ManagedThreadId, yazan = arayuz;
+			durum.Items["barHeaderItemDurum"].TextChanged += (s, e) => yazan = System.Threading.Thread.CurrentThread.ManagedThreadId;
 			Assert.That(Bekle(() => !Application.OpenForms.OfType<FormGorevCalistir>().Any()));
-			Cagir(f, "backgroundWorker2_DoWork", null, null);
-			Assert.That(durum.Items["barHeaderItemDurum"].Text, Is.Empty);
+			Cagir(f, "timer2_Tick", null, EventArgs.Empty);
+			Assert.That(Bekle(() => durum.Items["barHeaderItemDurum"].Text == ""));
+			Assert.That(yazan, Is.EqualTo(arayuz));
 			Assert.That(((ToolStripProgressBar)durum.Items["barEditItemprogress"]).Style, Is.EqualTo(ProgressBarStyle.Blocks));
 		}
 
