@@ -42,7 +42,7 @@ namespace ValraNo {
 				new OleDbDataAdapter(cmd).Fill(tablo);
 				DataRow gorev = tablo.Rows[0];
 				ADI = gorev["ADI"].ToString();
-				labelDurum.Text = "Görev Çalışıyor : " + ADI;
+				this.Invoke(new MethodInvoker(() => labelDurum.Text = "Görev Çalışıyor : " + ADI));
 				
 				string dosyaAdi = ADI + "_" + DateTime.Now.ToString("yyyy_MM_dd_HH_mm_ss") + ".zip";
 				string zip = Path.Combine(Path.GetTempPath(), dosyaAdi);
