@@ -11,7 +11,7 @@ namespace ValraNo {
 			InitializeComponent();
 		}
 		
-		private Kutuphanem._CryptoEngine cyripto = new Kutuphanem._CryptoEngine("CRYPTO_KEY_PLACEHOLDER");
+		private Kutuphanem._CryptoEngine crypto = new Kutuphanem._CryptoEngine("CRYPTO_KEY_PLACEHOLDER");
 		private Kutuphanem.IniFile ini = new Kutuphanem.IniFile();
 		
 		void FormEmailAyar_Load(object sender, EventArgs e)
@@ -49,7 +49,7 @@ namespace ValraNo {
 			FormMenu.mail_pass = textBoxParola.Text;
 			FormMenu.mail_server = textBoxSunucu.Text;
 			int.TryParse(textBoxPort.Text, out FormMenu.mail_port);
-			FormMenu.mail_enabless = checkBoxSsl.Checked;
+			FormMenu.mail_enablessl = checkBoxSsl.Checked;
 			FormMenu.mail_GunSonuRaporuGonderilsin = checkBoxGunSonu.Checked;
 			FormMenu.mail_Anlikgonderilsin = checkBoxAnlik.Checked;
 			
@@ -58,12 +58,12 @@ namespace ValraNo {
 		
 		string Oku(string anahtar)
 		{
-			return this.cyripto.Decrypt(this.ini.IniReadValue("email", anahtar), true, false);
+			return this.crypto.Decrypt(this.ini.IniReadValue("email", anahtar), true, false);
 		}
 		
 		void Yaz(string anahtar, string deger)
 		{
-			this.ini.IniWriteValue("email", anahtar, this.cyripto.Encrypt(deger, true));
+			this.ini.IniWriteValue("email", anahtar, this.crypto.Encrypt(deger, true));
 		}
 	}
 }

@@ -168,7 +168,7 @@ namespace ValraNo {
 			try
 			{
 				using (SmtpClient smtp = new SmtpClient(FormMenu.mail_server, FormMenu.mail_port)) {
-					smtp.EnableSsl = FormMenu.mail_enabless;
+					smtp.EnableSsl = FormMenu.mail_enablessl;
 					smtp.Credentials = new NetworkCredential(FormMenu.mail_kulad, FormMenu.mail_pass);
 					smtp.Send(new MailMessage(FormMenu.mail_gonderici, FormMenu.mail_alicilar, konu, mesaj));
 				}

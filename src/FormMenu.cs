@@ -33,7 +33,7 @@ namespace ValraNo {
 		public static string Yoneticiparola;
 		public static string mail_alicilar;
 		public static string mail_gonderici;
-		public static bool mail_enabless;
+		public static bool mail_enablessl;
 		public static int mail_port;
 		public static string mail_server;
 		public static string mail_kulad;
@@ -51,7 +51,7 @@ namespace ValraNo {
 		
 		DateTime SonGunSonuRaporTarihi;
 		
-		private Kutuphanem._CryptoEngine cyripto = new Kutuphanem._CryptoEngine("CRYPTO_KEY_PLACEHOLDER");
+		private Kutuphanem._CryptoEngine crypto = new Kutuphanem._CryptoEngine("CRYPTO_KEY_PLACEHOLDER");
 		private Kutuphanem.IniFile ini = new Kutuphanem.IniFile();
 		
 		void barButtonItemSqlBackup_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -161,7 +161,7 @@ namespace ValraNo {
 				
 				smtp.Host = mail_server;
 				smtp.Port = mail_port;
-				smtp.EnableSsl = mail_enabless;
+				smtp.EnableSsl = mail_enablessl;
 				
 				
 				smtp.Credentials = new System.Net.NetworkCredential(mail_kulad, mail_pass);
@@ -370,18 +370,18 @@ namespace ValraNo {
 			
 			
 			this.ini.path = System.Windows.Forms.Application.StartupPath + "\\ayarlar.config";
-			Yoneticiparola = this.cyripto.Decrypt(this.ini.IniReadValue("Genel", "YoneticiParola"), true, false);
+			Yoneticiparola = this.crypto.Decrypt(this.ini.IniReadValue("Genel", "YoneticiParola"), true, false);
 			
 			
 			try
 			{
 				try {
-					mail_alicilar = this.cyripto.Decrypt(this.ini.IniReadValue("email", "alici"), true, false);
+					mail_alicilar = this.crypto.Decrypt(this.ini.IniReadValue("email", "alici"), true, false);
 				} catch {
 				}
 				
 				try {
-					vergino = this.cyripto.Decrypt(this.ini.IniReadValue("email", "vergino"), true, false);
+					vergino = this.crypto.Decrypt(this.ini.IniReadValue("email", "vergino"), true, false);
 				} catch {
 				}
 				
@@ -401,11 +401,11 @@ namespace ValraNo {
 				
 				try
 				{
-					mail_gonderici = this.cyripto.Decrypt(this.ini.IniReadValue("email", "gonderici"), true, false);
-					mail_kulad = this.cyripto.Decrypt(this.ini.IniReadValue("email", "kuladi"), true, false);
-					mail_pass = this.cyripto.Decrypt(this.ini.IniReadValue("email", "parola"), true, false);
-					mail_server = this.cyripto.Decrypt(this.ini.IniReadValue("email", "sunucu"), true, false);
-					mail_port = Convert.ToInt32(this.cyripto.Decrypt(this.ini.IniReadValue("email", "port"), true, false));
+					mail_gonderici = this.crypto.Decrypt(this.ini.IniReadValue("email", "gonderici"), true, false);
+					mail_kulad = this.crypto.Decrypt(this.ini.IniReadValue("email", "kuladi"), true, false);
+					mail_pass = this.crypto.Decrypt(this.ini.IniReadValue("email", "parola"), true, false);
+					mail_server = this.crypto.Decrypt(this.ini.IniReadValue("email", "sunucu"), true, false);
+					mail_port = Convert.ToInt32(this.crypto.Decrypt(this.ini.IniReadValue("email", "port"), true, false));
 				}
 				catch
 				{
@@ -415,22 +415,22 @@ namespace ValraNo {
 				
 				// Flags are on only when the decrypted text is exactly "true"; any other value,
 				// including "True", leaves them off.
-				mail_enabless = false;
+				mail_enablessl = false;
 				
 				
 				
 				
-				if (this.cyripto.Decrypt(this.ini.IniReadValue("email", "ssl"), true, false) == "true") {
-					mail_enabless = true;
+				if (this.crypto.Decrypt(this.ini.IniReadValue("email", "ssl"), true, false) == "true") {
+					mail_enablessl = true;
 				}
 				
-				if (this.cyripto.Decrypt(this.ini.IniReadValue("email", "MailGunsonu"), true, false) == "true") {
+				if (this.crypto.Decrypt(this.ini.IniReadValue("email", "MailGunsonu"), true, false) == "true") {
 					mail_GunSonuRaporuGonderilsin = true;
 				} else {
 					mail_GunSonuRaporuGonderilsin = false;
 				}
 				
-				if (this.cyripto.Decrypt(this.ini.IniReadValue("email", "MailAnlik"), true, false) == "true") {
+				if (this.crypto.Decrypt(this.ini.IniReadValue("email", "MailAnlik"), true, false) == "true") {
 					mail_Anlikgonderilsin = true;
 				} else {
 					mail_Anlikgonderilsin = false;
@@ -439,7 +439,7 @@ namespace ValraNo {
 				try
 				{
 					
-					if (this.cyripto.Decrypt(this.ini.IniReadValue("servis", "aktif"), true, false) == "true") {
+					if (this.crypto.Decrypt(this.ini.IniReadValue("servis", "aktif"), true, false) == "true") {
 						ServisHizmetiAktif = true;
 					} else {
 						ServisHizmetiAktif = false;
@@ -1017,7 +1017,7 @@ namespace ValraNo {
 				string YENIPAROLA = Microsoft.VisualBasic.Interaction.InputBox("Yönetici Şifresi Değiştirme", "Yeni Yönetici Şifresini Giriniz.", "", -1, -1);
 				
 				if (YENIPAROLA == Microsoft.VisualBasic.Interaction.InputBox("Yönetici Şifresi Değiştirme", "Yeni Yönetici Şifresini Yeniden Giriniz.", "", -1, -1)) {
-					this.ini.IniWriteValue("Genel", "YoneticiParola", this.cyripto.Encrypt(YENIPAROLA, true));
+					this.ini.IniWriteValue("Genel", "YoneticiParola", this.crypto.Encrypt(YENIPAROLA, true));
 					Yoneticiparola = YENIPAROLA;
 					messageboxlarım.bilgi_mesaj("Parola Değişti.", "Bilgi");
 				} else {

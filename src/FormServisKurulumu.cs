@@ -11,18 +11,18 @@ namespace ValraNo {
 			InitializeComponent();
 		}
 		
-		private Kutuphanem._CryptoEngine cyripto = new Kutuphanem._CryptoEngine("CRYPTO_KEY_PLACEHOLDER");
+		private Kutuphanem._CryptoEngine crypto = new Kutuphanem._CryptoEngine("CRYPTO_KEY_PLACEHOLDER");
 		private Kutuphanem.IniFile ini = new Kutuphanem.IniFile();
 		
 		void FormServisKurulumu_Load(object sender, EventArgs e)
 		{
 			this.ini.path = System.Windows.Forms.Application.StartupPath + "\\ayarlar.config";
-			checkBoxAktif.Checked = this.cyripto.Decrypt(this.ini.IniReadValue("servis", "aktif"), true, false) == "true";
+			checkBoxAktif.Checked = this.crypto.Decrypt(this.ini.IniReadValue("servis", "aktif"), true, false) == "true";
 		}
 		
 		void buttonKaydet_Click(object sender, EventArgs e)
 		{
-			this.ini.IniWriteValue("servis", "aktif", this.cyripto.Encrypt(checkBoxAktif.Checked ? "true" : "false", true));
+			this.ini.IniWriteValue("servis", "aktif", this.crypto.Encrypt(checkBoxAktif.Checked ? "true" : "false", true));
 			FormMenu.ServisHizmetiAktif = checkBoxAktif.Checked;
 			Kutuphanem.messageboxlarım.bilgi_mesaj("Servis Ayarı Kaydedildi.", "Bilgi");
 		}

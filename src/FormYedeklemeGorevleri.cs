@@ -18,7 +18,7 @@ namespace ValraNo {
 		private static readonly string[] GorevAlanlari = { "ADI", "YEDEKLEMETURU", "YUKLEMEMODU", "YEDEKLENECEKDOSYAUZANTI", "KAYNAKKLASOR", "SQLSUNUCU", "SQLKULLANICI", "SQLPAROLA", "SQLVERITABANI", "HEDEFKLASOR", "FTPSUNUCU", "FTPPORT", "FTPKULLANICI", "FTPPAROLA", "FTPKLASOR" };
 		private static readonly string[] ZamanAlanlari = { "PERYOT", "ZAMANDEGER", "ZAMAN", "BASLANGIC", "BITIS", "BITISSONSUZ", "GUN1", "GUN2", "GUN3", "GUN4", "GUN5", "GUN6", "GUN7" };
 		
-		private Kutuphanem._CryptoEngine cyripto = new Kutuphanem._CryptoEngine("CRYPTO_KEY_PLACEHOLDER");
+		private Kutuphanem._CryptoEngine crypto = new Kutuphanem._CryptoEngine("CRYPTO_KEY_PLACEHOLDER");
 		private Kutuphanem.IniFile ini = new Kutuphanem.IniFile();
 		
 		// The task being edited; 0 for a new one.
@@ -48,14 +48,14 @@ namespace ValraNo {
 			textBoxKaynak.Text = "";
 			textBoxHedef.Text = "";
 			textBoxSqlVeritabani.Text = "";
-			textBoxFtpSunucu.Text = this.cyripto.Decrypt(this.ini.IniReadValue("ftp", "sunucu"), true, false);
-			textBoxFtpPort.Text = this.cyripto.Decrypt(this.ini.IniReadValue("ftp", "port"), true, false);
-			textBoxFtpKullanici.Text = this.cyripto.Decrypt(this.ini.IniReadValue("ftp", "kuladi"), true, false);
-			textBoxFtpParola.Text = this.cyripto.Decrypt(this.ini.IniReadValue("ftp", "parola"), true, false);
-			textBoxFtpKlasor.Text = this.cyripto.Decrypt(this.ini.IniReadValue("ftp", "klasor"), true, false);
-			textBoxSqlSunucu.Text = this.cyripto.Decrypt(this.ini.IniReadValue("sql", "sunucu"), true, false);
-			textBoxSqlKullanici.Text = this.cyripto.Decrypt(this.ini.IniReadValue("sql", "kuladi"), true, false);
-			textBoxSqlParola.Text = this.cyripto.Decrypt(this.ini.IniReadValue("sql", "parola"), true, false);
+			textBoxFtpSunucu.Text = this.crypto.Decrypt(this.ini.IniReadValue("ftp", "sunucu"), true, false);
+			textBoxFtpPort.Text = this.crypto.Decrypt(this.ini.IniReadValue("ftp", "port"), true, false);
+			textBoxFtpKullanici.Text = this.crypto.Decrypt(this.ini.IniReadValue("ftp", "kuladi"), true, false);
+			textBoxFtpParola.Text = this.crypto.Decrypt(this.ini.IniReadValue("ftp", "parola"), true, false);
+			textBoxFtpKlasor.Text = this.crypto.Decrypt(this.ini.IniReadValue("ftp", "klasor"), true, false);
+			textBoxSqlSunucu.Text = this.crypto.Decrypt(this.ini.IniReadValue("sql", "sunucu"), true, false);
+			textBoxSqlKullanici.Text = this.crypto.Decrypt(this.ini.IniReadValue("sql", "kuladi"), true, false);
+			textBoxSqlParola.Text = this.crypto.Decrypt(this.ini.IniReadValue("sql", "parola"), true, false);
 			comboBoxPeryot.SelectedIndex = 2;
 			numericUpDownGun.Value = DateTime.Today.Day;
 			dateTimePickerZaman.Value = DateTime.Today.AddHours(23);
