@@ -143,8 +143,8 @@ namespace ValraNo {
 		private void HatalogununTamaminiMailGonder(bool kapanis)
 		{
 			// Year, month and day are not zero-padded: month 3 gives "_3_", not "_03_".
-			logpatherror = System.Windows.Forms.Application.StartupPath + "\\Loglar\\Log_Error_" + DateTime.Today.Date.Year.ToString() + "_" + DateTime.Today.Date.Month.ToString() + "_" + DateTime.Today.Date.Day.ToString() + ".txt";
-			logpath = System.Windows.Forms.Application.StartupPath + "\\Loglar\\Log_Task_" + DateTime.Today.Date.Year.ToString() + "_" + DateTime.Today.Date.Month.ToString() + "_" + DateTime.Today.Date.Day.ToString() + ".txt";
+			logpatherror = System.Windows.Forms.Application.StartupPath + "\\Loglar\\Log_Error_" + DateTime.Today.Year.ToString() + "_" + DateTime.Today.Month.ToString() + "_" + DateTime.Today.Day.ToString() + ".txt";
+			logpath = System.Windows.Forms.Application.StartupPath + "\\Loglar\\Log_Task_" + DateTime.Today.Year.ToString() + "_" + DateTime.Today.Month.ToString() + "_" + DateTime.Today.Day.ToString() + ".txt";
 			
 			Kutuphanem.oledbsorgularım.olekomutcalistir("ALTER TABLE TBLFATURADETAY ADD COLUMN [SATIRACIKLAMA] VARCHAR ", false);
 			
@@ -153,7 +153,7 @@ namespace ValraNo {
 			
 			try
 			{
-				string mesaj, topic;
+				string mesaj;
 				
 				SmtpClient smtp = new System.Net.Mail.SmtpClient();
 				
@@ -169,17 +169,14 @@ namespace ValraNo {
 				MailMessage mesaj_nesnesi = new System.Net.Mail.MailMessage();
 				
 				
-				System.Net.Mail.MailAddress memail = new System.Net.Mail.MailAddress(mail_gonderici);
-				
-				mesaj_nesnesi.From = memail;
+				mesaj_nesnesi.From = new System.Net.Mail.MailAddress(mail_gonderici);
 				
 				
-				topic = mail_alicilar;
 				try
 				{
 					// A comma-separated list adds several recipients. On an invalid address an
 					// error is shown and building the mail continues.
-					mesaj_nesnesi.To.Add(topic);
+					mesaj_nesnesi.To.Add(mail_alicilar);
 				}
 				catch
 				{
@@ -195,14 +192,14 @@ namespace ValraNo {
 				// values yields empty text rather than an error.
 				SQL = "SELECT ADI,IIF(YEDEKLEMETURU=0,'Sql Server Yedekleme','')+IIF(YEDEKLEMETURU=1,'Dosya Yedekleme',''),IIF(YUKLEMEMODU=1,'Ftp Ye Yedekleme','')+IIF(YUKLEMEMODU=2,'Local Ve Ağ Üzerinde Dosya','')+IIF(YUKLEMEMODU=3,'Sky Drive Yedekleme','')+IIF(YUKLEMEMODU=4,'Google Drive Yedekleme',''),SONYEDEKLEMEZAMANI  FROM TBLYEDEKGOREV ORDER BY ID ASC";
 				
-				DataTable Tablo1 = new DataTable();
+				DataTable tabloGorevler = new DataTable();
 				
 				
-				Kutuphanem.Datatable_islem.data_table_doldur_ole_d_source_met(Tablo1, SQL);
+				Kutuphanem.Datatable_islem.data_table_doldur_ole_d_source_met(tabloGorevler, SQL);
 				
 				
 				
-				mesaj_nesnesi.Subject = " Yedekleme Görevi Gün Sonu Raporları! : Tüm Görevler -  Client Name : " + SystemInformation.ComputerName.ToString();
+				mesaj_nesnesi.Subject = " Yedekleme Görevi Gün Sonu Raporları! : Tüm Görevler -  Client Name : " + SystemInformation.ComputerName;
 				
 				
 				mesaj_nesnesi.IsBodyHtml = true;
@@ -219,7 +216,7 @@ namespace ValraNo {
 				mesaj += "<br />";
 				
 				
-				foreach (DataRow tablodakiler in Tablo1.Rows) {
+				foreach (DataRow tablodakiler in tabloGorevler.Rows) {
 					string ADI = tablodakiler[0].ToString();
 					string TIP = tablodakiler[1].ToString();
 					string SONZAMAN = tablodakiler[3].ToString();
@@ -253,7 +250,7 @@ namespace ValraNo {
 				mesaj += "<br />";
 				
 				mesaj = mesaj + "<p class=style2 align=left ><b> Client Name : " +
-					SystemInformation.ComputerName.ToString() +
+					SystemInformation.ComputerName +
 					".<b></p>";
 				mesaj += "<br />";
 				
@@ -284,11 +281,11 @@ namespace ValraNo {
 				
 				// The HTML goes in an alternate view so the logo can be linked to it; Body itself
 				// is left empty.
-				AlternateView plainView = System.Net.Mail.AlternateView.CreateAlternateViewFromString(mesaj, null, System.Net.Mime.MediaTypeNames.Text.Html);
+				AlternateView htmlView = System.Net.Mail.AlternateView.CreateAlternateViewFromString(mesaj, null, System.Net.Mime.MediaTypeNames.Text.Html);
 				
 				
-				plainView.LinkedResources.Add(logo);
-				mesaj_nesnesi.AlternateViews.Add(plainView);
+				htmlView.LinkedResources.Add(logo);
+				mesaj_nesnesi.AlternateViews.Add(htmlView);
 				
 				
 				try
@@ -306,8 +303,6 @@ namespace ValraNo {
 					// Releases the attached log files, which the day's later log writes need (Mono's
 					// MailMessage.Dispose leaves its attachments open).
 					mesaj_nesnesi.Attachments.Dispose();
-					logo = null;
-					smtp = null;
 				}
 				catch
 				{
@@ -347,12 +342,12 @@ namespace ValraNo {
 			CheckForIllegalCrossThreadCalls = false;
 			
 			
-			string artik = "";
+			string bilgisayarAdi = "";
 			try
 			{
 				ManagementObjectSearcher searcher = new ManagementObjectSearcher("Select * from Win32_ComputerSystem");
 				foreach (ManagementObject mo in searcher.Get()) {
-					artik += mo["Name"].ToString();
+					bilgisayarAdi += mo["Name"].ToString();
 				}
 			}
 			catch
@@ -360,8 +355,8 @@ namespace ValraNo {
 				
 			}
 			// The test button shows only when the WMI computer name equals this text. A WMI
-			// failure leaves artik empty and hides it.
-			if (artik == "DEV-LAPTOP") {
+			// failure leaves bilgisayarAdi empty and hides it.
+			if (bilgisayarAdi == "DEV-LAPTOP") {
 				barButtonItemtest.Visibility = BarItemVisibility.Always;
 			} else {
 				barButtonItemtest.Visibility = BarItemVisibility.Never;
@@ -670,7 +665,7 @@ namespace ValraNo {
 						// never does.
 						if (zaman >= BASLANGIC && (SONSUZ == "1" || zaman <= BITIS)) {
 							if (zaman.Day.ToString() == ZAMANDEGER) {
-								if ((CALISIYORZAMANI.Date != zaman.Date)) {
+								if (CALISIYORZAMANI.Date != zaman.Date) {
 									GorevCalistir(GOREVID, ID);
 								}
 								
@@ -682,7 +677,7 @@ namespace ValraNo {
 						
 						if (zaman.DayOfWeek == DayOfWeek.Monday && GUN1 == "1") {
 							
-							if ((CALISIYORZAMANI.Date != zaman.Date)) {
+							if (CALISIYORZAMANI.Date != zaman.Date) {
 								// Runs on any pass in the scheduled hour at or after the scheduled
 								// minute. With ZAMAN at 14:30 and no run yet today, any tick from
 								// 14:30 to 14:59 starts it. From 15:00 on, that day is missed.
@@ -696,7 +691,7 @@ namespace ValraNo {
 						if (zaman.DayOfWeek == DayOfWeek.Tuesday && GUN2 == "1") {
 							
 							
-							if ((CALISIYORZAMANI.Date != zaman.Date)) {
+							if (CALISIYORZAMANI.Date != zaman.Date) {
 								if (ZAMAN.Hour == zaman.Hour && ZAMAN.Minute == zaman.Minute) {
 									GorevCalistir(GOREVID, ID);
 								} else if (ZAMAN.Hour == zaman.Hour && ZAMAN.Minute < zaman.Minute) {
@@ -708,7 +703,7 @@ namespace ValraNo {
 						if (zaman.DayOfWeek == DayOfWeek.Wednesday && GUN3 == "1") {
 							
 							
-							if ((CALISIYORZAMANI.Date != zaman.Date)) {
+							if (CALISIYORZAMANI.Date != zaman.Date) {
 								if (ZAMAN.Hour == zaman.Hour && ZAMAN.Minute == zaman.Minute) {
 									GorevCalistir(GOREVID, ID);
 								} else if (ZAMAN.Hour == zaman.Hour && ZAMAN.Minute < zaman.Minute) {
@@ -720,7 +715,7 @@ namespace ValraNo {
 						if (zaman.DayOfWeek == DayOfWeek.Thursday && GUN4 == "1") {
 							
 							
-							if ((CALISIYORZAMANI.Date != zaman.Date)) {
+							if (CALISIYORZAMANI.Date != zaman.Date) {
 								if (ZAMAN.Hour == zaman.Hour && ZAMAN.Minute == zaman.Minute) {
 									GorevCalistir(GOREVID, ID);
 								} else if (ZAMAN.Hour == zaman.Hour && ZAMAN.Minute < zaman.Minute) {
@@ -732,7 +727,7 @@ namespace ValraNo {
 						if (zaman.DayOfWeek == DayOfWeek.Friday && GUN5 == "1") {
 							
 							
-							if ((CALISIYORZAMANI.Date != zaman.Date)) {
+							if (CALISIYORZAMANI.Date != zaman.Date) {
 								if (ZAMAN.Hour == zaman.Hour && ZAMAN.Minute == zaman.Minute) {
 									GorevCalistir(GOREVID, ID);
 								} else if (ZAMAN.Hour == zaman.Hour && ZAMAN.Minute < zaman.Minute) {
@@ -744,7 +739,7 @@ namespace ValraNo {
 						if (zaman.DayOfWeek == DayOfWeek.Saturday && GUN6 == "1") {
 							
 							
-							if ((CALISIYORZAMANI.Date != zaman.Date)) {
+							if (CALISIYORZAMANI.Date != zaman.Date) {
 								if (ZAMAN.Hour == zaman.Hour && ZAMAN.Minute == zaman.Minute) {
 									GorevCalistir(GOREVID, ID);
 								} else if (ZAMAN.Hour == zaman.Hour && ZAMAN.Minute < zaman.Minute) {
@@ -756,7 +751,7 @@ namespace ValraNo {
 						if (zaman.DayOfWeek == DayOfWeek.Sunday && GUN7 == "1") {
 							
 							
-							if ((CALISIYORZAMANI.Date != zaman.Date)) {
+							if (CALISIYORZAMANI.Date != zaman.Date) {
 								if (ZAMAN.Hour == zaman.Hour && ZAMAN.Minute == zaman.Minute) {
 									GorevCalistir(GOREVID, ID);
 								} else if (ZAMAN.Hour == zaman.Hour && ZAMAN.Minute < zaman.Minute) {
@@ -769,7 +764,7 @@ namespace ValraNo {
 					{
 						
 						
-						if ((CALISIYORZAMANI.Date != zaman.Date)) {
+						if (CALISIYORZAMANI.Date != zaman.Date) {
 							if (ZAMAN.Hour == zaman.Hour && ZAMAN.Minute == zaman.Minute) {
 								GorevCalistir(GOREVID, ID);
 							} else if (ZAMAN.Hour == zaman.Hour && ZAMAN.Minute < zaman.Minute) {
@@ -839,12 +834,7 @@ namespace ValraNo {
 				if (UZANTI.Contains(".pst")) {
 					bool AcikYedegiAlma = false;// Outlook Açık Ise Yedeginin Alınmayacagını belirtir
 					
-					Process[] processlist = Process.GetProcesses();
-					
-					foreach(Process theprocess in processlist){
-						ListViewItem ll = new ListViewItem();
-						ll.Text = theprocess.ProcessName;
-						
+					foreach(Process theprocess in Process.GetProcesses()){
 						// The process name comparison is case-sensitive; only these spellings
 						// count as the mail client being open.
 						if (theprocess.ProcessName == "OUTLOOK" || theprocess.ProcessName == "OUTLOOK.EXE" || theprocess.ProcessName == "Outlook" || theprocess.ProcessName == "Outlook.exe") {
@@ -855,7 +845,7 @@ namespace ValraNo {
 					}
 					
 					
-					if (AcikYedegiAlma==true) {
+					if (AcikYedegiAlma) {
 						notifyIcon1.Visible = true;
 						notifyIcon1.BalloonTipText = "Outlook Programı Yedeği Alınamıyor Program Açık Yedekleme İçin Outlook Kapatılması Beklemeye Devam Ediyor..";
 						notifyIcon1.BalloonTipTitle = "Outlook Programı Yedeği Alınamıyor.";
@@ -889,9 +879,7 @@ namespace ValraNo {
 			// placeholder.
 			cmd.CommandText = "UPDATE TBLZAMANLAMA SET CALISIYORZAMANI=@P1  WHERE ID =" + gorevzamanid.ToString();
 			cmd.Parameters.Add("@P1", OleDbType.Date).Value = DateTime.Now;
-			if (  Kutuphanem.oledbsorgularım.olekomutcalistir_komutnesne_durum(cmd, true)) {
-				
-			}
+			Kutuphanem.oledbsorgularım.olekomutcalistir_komutnesne_durum(cmd, true);
 			
 			// Reload so the next pass sees the new CALISIYORZAMANI.
 			tabloGorevZamanlari = new DataTable();
@@ -953,14 +941,14 @@ namespace ValraNo {
 		
 		void timer2_Tick(object sender, EventArgs e)
 		{
-			if (mail_GunSonuRaporuGonderilsin == true) {
+			if (mail_GunSonuRaporuGonderilsin) {
 				// Sends the end-of-day report once per date, inside 23:01–23:58 (minute above 0
 				// and below 59). The date is recorded before sending, so a failed send is not
 				// retried every second.
-				if (SonGunSonuRaporTarihi != DateTime.Today.Date)
+				if (SonGunSonuRaporTarihi != DateTime.Today)
 					if (DateTime.Now.Hour == 23 && (DateTime.Now.Minute > 0 && DateTime.Now.Minute < 59)) {
 
-						SonGunSonuRaporTarihi = DateTime.Today.Date;
+						SonGunSonuRaporTarihi = DateTime.Today;
 						HatalogununTamaminiMailGonder(false);
 					}
 			}
@@ -997,7 +985,7 @@ namespace ValraNo {
 				return;
 			}
 			
-			if (mail_GunSonuRaporuGonderilsin == true) {
+			if (mail_GunSonuRaporuGonderilsin) {
 				if (mail_server != "") {
 					HatalogununTamaminiMailGonder(true);
 				}
@@ -1037,12 +1025,12 @@ namespace ValraNo {
 		
 		void barButtonItemCloudYedekler_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
-			string artik = "";
+			string bilgisayarAdi = "";
 			try
 			{
 				ManagementObjectSearcher searcher = new ManagementObjectSearcher("Select * from Win32_ComputerSystem");
 				foreach (ManagementObject mo in searcher.Get()) {
-					artik += mo["Name"].ToString();
+					bilgisayarAdi += mo["Name"].ToString();
 				}
 			}
 			catch
@@ -1052,7 +1040,7 @@ namespace ValraNo {
 			
 			// The cloud backups form opens only on the machine whose WMI name matches, the same
 			// test as in FormMenu_Load.
-			if (artik == "DEV-LAPTOP") {
+			if (bilgisayarAdi == "DEV-LAPTOP") {
 				FormGoogleDriveYedekler f = new FormGoogleDriveYedekler();
 				f.MdiParent = this;
 				f.Show();
@@ -1075,15 +1063,15 @@ namespace ValraNo {
 		/// Writes to the daily service log files. ex must be non-null when hata is true, since
 		/// ex.ToString() is called.
 		/// </summary>
-		private static void Logyaz(string NormaLog, bool hata, Exception ex)
+		private static void Logyaz(string NormalLog, bool hata, Exception ex)
 		{
-			string logpathhata = System.Windows.Forms.Application.StartupPath + "\\Loglar\\Log_Servis_Error_" + DateTime.Today.Date.Year.ToString() + "_" + DateTime.Today.Date.Month.ToString() + "_" + DateTime.Today.Date.Day.ToString() + ".txt";
-			string logpathdurum = System.Windows.Forms.Application.StartupPath + "\\Loglar\\Log_Servis_" + DateTime.Today.Date.Year.ToString() + "_" + DateTime.Today.Date.Month.ToString() + "_" + DateTime.Today.Date.Day.ToString() + ".txt";
+			string logpathhata = System.Windows.Forms.Application.StartupPath + "\\Loglar\\Log_Servis_Error_" + DateTime.Today.Year.ToString() + "_" + DateTime.Today.Month.ToString() + "_" + DateTime.Today.Day.ToString() + ".txt";
+			string logpathdurum = System.Windows.Forms.Application.StartupPath + "\\Loglar\\Log_Servis_" + DateTime.Today.Year.ToString() + "_" + DateTime.Today.Month.ToString() + "_" + DateTime.Today.Day.ToString() + ".txt";
 			
 			if (hata) {
 				Kutuphanem.txt_file.text_yaz(logpathhata, DateTime.Now.ToString() + " Hata Logu  ,  Hata Detayı :" + ex.ToString());
 			} else {
-				Kutuphanem.txt_file.text_yaz(logpathdurum, DateTime.Now.ToString() + " Durum Logu  ,  Durum Detayı :" + NormaLog);
+				Kutuphanem.txt_file.text_yaz(logpathdurum, DateTime.Now.ToString() + " Durum Logu  ,  Durum Detayı :" + NormalLog);
 			}
 		}
 		
