@@ -155,12 +155,12 @@ namespace DevExpress.XtraBars.Ribbon {
 		{
 			foreach (RibbonPage page in Pages) {
 				TabPage tab = new TabPage(page.Text) { Name = page.Name };
-				FlowLayoutPanel groups = new FlowLayoutPanel { Dock = DockStyle.Fill };
+				FlowLayoutPanel groups = new FlowLayoutPanel { Dock = DockStyle.Fill, WrapContents = false, AutoScroll = true };
 				foreach (RibbonPageGroup group in page.Groups) {
 					if (!group.Visible)
 						continue;
-					GroupBox box = new GroupBox { Text = group.Text, AutoSize = true, Name = group.Name };
-					FlowLayoutPanel buttons = new FlowLayoutPanel { Location = new Point(3, 16), AutoSize = true, WrapContents = false };
+					GroupBox box = new GroupBox { Text = group.Text, AutoSize = true, MaximumSize = new Size(0, 77), Name = group.Name };
+					FlowLayoutPanel buttons = new FlowLayoutPanel { Location = new Point(3, 13), AutoSize = true, WrapContents = false };
 					foreach (BarItem item in group.ItemLinks)
 						buttons.Controls.Add(Button(item));
 					box.Controls.Add(buttons);
